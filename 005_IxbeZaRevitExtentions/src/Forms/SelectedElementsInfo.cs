@@ -1,6 +1,4 @@
 using IxbeZa.ElementExtentions;
-using IxbeZa.ElementExtentions.Connectors;
-using IxbeZa.Repository;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 
