@@ -5,4 +5,5 @@ public enum StorageType
 {
     None,
     Integer,
+    String,
 }
