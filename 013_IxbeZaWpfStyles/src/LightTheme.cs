@@ -1,0 +1,6 @@
+namespace IxbeZa.Wpf.Styles
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

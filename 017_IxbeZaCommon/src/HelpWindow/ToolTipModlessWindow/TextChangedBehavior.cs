@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+using Microsoft.Xaml.Behaviors;
+
+namespace IxbeZa.HelpWindow.ToolTipModlessWindow;
+
+/// <summary>
+/// Pushes the TextBox's Text binding to its source on every change, not only when the box loses
+/// focus.
+/// </summary>
+public class TextChangedBehavior : Behavior<TextBox>
+{
+    protected override void OnAttached()
+    {
+        AssociatedObject.TextChanged += (_, _) => AssociatedObject.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
+    }
+}

@@ -1,0 +1,8 @@
+namespace IxbeZa.Common;
+
+/// <summary>
+/// Creating one loads this assembly; see IxbeZa.Wpf.Preload.Preloader.
+/// </summary>
+public class Preload
+{
+}

@@ -1,0 +1,9 @@
+namespace IxbeZa.Wpf.Extensions
+{
+    /// <summary>
+    /// Creating one loads this assembly; see IxbeZa.Wpf.Preload.Preloader.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}

@@ -1,0 +1,28 @@
+// Stand-in for Microsoft.Xaml.Behaviors.Wpf (Microsoft.Xaml.Behaviors.Interaction): the attached
+// Triggers collection, and the XML namespace that XAML uses for it.
+using System.Windows;
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors")]
+[assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors.Media")]
+
+namespace Microsoft.Xaml.Behaviors;
+
+public static class Interaction
+{
+    private static readonly DependencyProperty TriggersProperty = DependencyProperty.RegisterAttached(
+        "ShadowTriggers", typeof(TriggerCollection), typeof(Interaction));
+
+    /// <summary>
+    /// The element's triggers, created on first use; each trigger added is attached to the element.
+    /// </summary>
+    public static TriggerCollection GetTriggers(DependencyObject obj)
+    {
+        if (obj.GetValue(TriggersProperty) is not TriggerCollection triggers)
+        {
+            triggers = new TriggerCollection(obj);
+            obj.SetValue(TriggersProperty, triggers);
+        }
+        return triggers;
+    }
+}
