@@ -1,5 +1,4 @@
 using IxbeZa.HelpWindow.ToolTipModlessWindow;
-using IxbeZa.TreeListViewControl.TreeListViewCustom;
 using Ac.WpfControls;
 using Microsoft.Xaml.Behaviors.Media;
 

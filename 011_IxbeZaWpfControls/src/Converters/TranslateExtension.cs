@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Markup;
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 
 namespace IxbeZa.Wpf.Controls.Converters
 {

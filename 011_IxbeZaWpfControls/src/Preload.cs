@@ -1,0 +1,9 @@
+namespace IxbeZa.Wpf.Controls
+{
+    /// <summary>
+    /// Creating one loads this assembly; see IxbeZa.Wpf.Preload.Preloader.
+    /// </summary>
+    public class Preload
+    {
+    }
+}
