@@ -6,4 +6,6 @@ public abstract class Curve
     public abstract XYZ GetEndPoint(int index);
 
     public abstract double Length { get; }
+
+    public Reference GetEndPointReference(int index) => new(GetEndPoint(index));
 }

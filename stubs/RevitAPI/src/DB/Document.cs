@@ -12,6 +12,8 @@ public class Document
 
     internal IEnumerable<Element> Elements => _elements;
 
+    public Creation.Document Create => new(this);
+
     internal void Add(Element element)
     {
         element.Id = new ElementId(++_lastId);

@@ -17,4 +17,6 @@ public class Element
     public string UniqueId { get; internal set; }
 
     public string Name { get; set; } = "";
+
+    public Location Location { get; set; }
 }

@@ -1,0 +1,26 @@
+// Stand-in for Revit's API (Autodesk.Revit.Creation.Document, reached through Document.Create):
+// creates elements in its document.
+using System;
+using Autodesk.Revit.DB;
+
+namespace Autodesk.Revit.Creation;
+
+public class Document
+{
+    private readonly DB.Document _document;
+
+    internal Document(DB.Document document)
+    {
+        _document = document;
+    }
+
+    /// <summary>
+    /// Adds to the document a dimension in the view that measures, along the line, the distance
+    /// from the first reference to the last.
+    /// </summary>
+    public Dimension NewDimension(View view, Line line, ReferenceArray references, DimensionType dimensionType)
+    {
+        var span = references.Items[references.Items.Count - 1].Point - references.Items[0].Point;
+        return new Dimension(_document, view, dimensionType, Math.Abs(span.DotProduct(line.Direction)));
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for Revit's API (Autodesk.Revit.UI.UIDocument): the document open on screen and its
+// active view.
+using Autodesk.Revit.DB;
+
+namespace Autodesk.Revit.UI;
+
+public class UIDocument
+{
+    public UIDocument(Document document)
+    {
+        Document = document;
+    }
+
+    public Document Document { get; }
+
+    public View ActiveView { get; set; }
+}
