@@ -26,6 +26,8 @@ public class Element
 
     public Category Category { get; set; }
 
+    public Location Location { get; set; }
+
     /// <summary>
     /// False once the element has been deleted from its document.
     /// </summary>
