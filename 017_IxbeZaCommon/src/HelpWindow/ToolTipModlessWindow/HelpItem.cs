@@ -1,11 +1,8 @@
 namespace IxbeZa.HelpWindow.ToolTipModlessWindow;
 
 /// <summary>
-/// One entry of the help window: its title and its text.
+/// One entry of the help window.
 /// </summary>
 public class HelpItem
 {
-    public string Title { get; set; }
-
-    public string Text { get; set; }
 }
