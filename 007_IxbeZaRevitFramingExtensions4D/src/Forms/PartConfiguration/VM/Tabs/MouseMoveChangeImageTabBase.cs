@@ -36,6 +36,12 @@ namespace IxbeZa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs
         {
         }
 
+        public MouseMoveChangeImageTabBase(WeakAction<TreeViewTabProviderWithAddRemove> addTabAction, WeakAction<TreeViewTabProviderWithAddRemove> removeTabAction,
+            WeakFunc<bool> canAddTab, WeakFunc<bool> canRemoveTab)
+            : base(addTabAction, removeTabAction, canAddTab, canRemoveTab)
+        {
+        }
+
         /// <summary>
         /// Resets both pictures to the plain "_2D.png" and "_3D.png" files. Subclass constructors
         /// call this only after setting BaseImagePath and BaseImageName, because the path is built

@@ -3,10 +3,8 @@ using System.Runtime.InteropServices;
 using System.Windows.Controls;
 
 using IxbeZa.CommonControls.UI.TreeConfiguration.Classes;
-using IxbeZa.Revit.FramingExtensions4D.Classes.AdditionalData.CompoundStructureWrapperData.EventsArgs;
-using IxbeZa.Revit.FramingExtensions4D.Classes.AdditionalData.StudWrapperData.Classes;
-using IxbeZa.Revit.FramingExtensions4D.Classes.Enums;
 using IxbeZa.Revit.FramingExtensions4D.Classes.Utils;
+using IxbeZa.Revit.FramingExtensions4D.Forms.PartConfiguration.VM.Tabs;
 using IxbeZa.Wpf.Extensions.EventsHandlers.WeakAction;
 
 namespace IxbeZa.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Tabs
