@@ -11,7 +11,7 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.Framing.Nogging
         /// <summary>
         /// Stays null when the constructor gets no joint item for this beam.
         /// </summary>
-        public CustomFramingJoins.ViewModel.ItemInJoinVm CustomItemRepresentingBeam { get; set; }
+        public Joins.CustomFramingJoins.ViewModel.ItemInJoinVm CustomItemRepresentingBeam { get; set; }
 
         public double Gap { get; set; }
 
@@ -20,7 +20,7 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.Framing.Nogging
         /// Stud type defaults to StudType.INVALID and the joint item to null when the caller leaves
         /// them out.
         /// </summary>
-        public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, double gap, StudType typeOStud = StudType.INVALID, CustomFramingJoins.ViewModel.ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam, typeOStud)
+        public ElementToSplitInfo(Line segmentLine, string segmentUid, FamilyInstance segmentBeam, double gap, StudType typeOStud = StudType.INVALID, Joins.CustomFramingJoins.ViewModel.ItemInJoinVm item = null) : base(segmentLine, segmentUid, segmentBeam, typeOStud)
         {
             CustomItemRepresentingBeam = item;
 
