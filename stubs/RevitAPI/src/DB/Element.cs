@@ -1,6 +1,6 @@
 // Stand-in for Revit's API (Autodesk.Revit.DB.Element): an element that its document holds, with an
-// id and a unique id that the document hands out when the element is created, a category and
-// named parameters.
+// id and a unique id that the document hands out when the element is created, a location, a
+// category and named parameters.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -23,6 +23,8 @@ public class Element
     public string UniqueId { get; internal set; }
 
     public string Name { get; set; } = "";
+
+    public Location Location { get; set; }
 
     public Category Category { get; set; }
 
