@@ -1,6 +1,6 @@
 // Stand-in for Revit's API (Autodesk.Revit.DB.Element): an element that its document holds, with an
-// id and a unique id that the document hands out when the element is created, a category and
-// named parameters.
+// id and a unique id that the document hands out when the element is created, a location, a
+// category and named parameters.
 using System.Collections.Generic;
 using System.Linq;
 
