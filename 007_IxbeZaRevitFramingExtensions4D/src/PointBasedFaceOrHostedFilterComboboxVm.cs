@@ -1,7 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Windows;
 using Ac.Mui;
-using IxbeZa.Common.Model;
+using Localization = Ac.Mui.Localization;
 using IxbeZa.CommonControls.UI.DisplayModel;
 using IxbeZa.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 

@@ -2,6 +2,7 @@
 // creates elements in its document.
 using System;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Structure;
 
 namespace Autodesk.Revit.Creation;
 
@@ -22,5 +23,19 @@ public class Document
     {
         var span = references.Items[references.Items.Count - 1].Point - references.Items[0].Point;
         return new Dimension(_document, view, dimensionType, Math.Abs(span.DotProduct(line.Direction)));
+    }
+
+    /// <summary>
+    /// Adds to the document an instance of the symbol, of the symbol's category, placed at the
+    /// location on the host.
+    /// </summary>
+    public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, Element host, StructuralType structuralType)
+    {
+        return new FamilyInstance(_document, host)
+        {
+            Symbol = symbol,
+            Category = symbol.Category,
+            Location = new LocationPoint(location),
+        };
     }
 }

@@ -9,10 +9,13 @@ public class Document
 {
     private readonly List<Element> _elements = [];
     private int _lastId;
+    private ProjectInfo _projectInformation;
 
     internal IEnumerable<Element> Elements => _elements;
 
     public Creation.Document Create => new(this);
+
+    public ProjectInfo ProjectInformation => _projectInformation ??= new ProjectInfo(this);
 
     internal void Add(Element element)
     {
@@ -22,6 +25,8 @@ public class Document
     }
 
     public Element GetElement(ElementId id) => _elements.FirstOrDefault(e => e.Id == id);
+
+    public Element GetElement(Reference reference) => GetElement(reference.ElementId);
 
     public ICollection<ElementId> Delete(ElementId id)
     {

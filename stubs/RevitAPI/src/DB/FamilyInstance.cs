@@ -1,5 +1,5 @@
 // Stand-in for Revit's API (Autodesk.Revit.DB.FamilyInstance): a placed family, such as a beam or a
-// detail, optionally on a host element.
+// detail, of a family symbol, optionally on a host element.
 namespace Autodesk.Revit.DB;
 
 public class FamilyInstance : Element
@@ -10,4 +10,6 @@ public class FamilyInstance : Element
     }
 
     public Element Host { get; }
+
+    public FamilySymbol Symbol { get; internal set; }
 }

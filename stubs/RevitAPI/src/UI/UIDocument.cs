@@ -1,5 +1,5 @@
 // Stand-in for Revit's API (Autodesk.Revit.UI.UIDocument): the document open on screen and its
-// active view.
+// active view, and the selection through which the person at the screen picks.
 using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.UI;
@@ -14,4 +14,6 @@ public class UIDocument
     public Document Document { get; }
 
     public View ActiveView { get; set; }
+
+    public Selection.Selection Selection { get; } = new();
 }

@@ -1,4 +1,3 @@
-using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 
 namespace IxbeZa.Revit.FramingExtensions4D.Forms.SmartDetails.Model

@@ -1,7 +1,4 @@
 using IxbeZa.Revit.FramingDimensioning;
-using IxbeZa.Revit.FramingDimensioning.Application;
-using IxbeZa.Revit.FramingDimensioning.ViewModels.Filters.ApplicationFilter;
-using IxbeZa.Revit.FramingDimensioning.ViewModels.Filters.FilterLibrary;
 using IxbeZa.Wpf.Extensions;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;

@@ -1,8 +1,6 @@
 using System.Windows;
 using IxbeZa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Config;
-using IxbeZa.Revit.FramingExtensions4D.Classes.SmartAssembl.Utils;
 using IxbeZa.Revit.FramingExtensions4D.Classes.Utils;
-using IxbeZa.Revit.Extentions.UnitUtils;
 using Autodesk.Revit.DB.Structure;
 using System.Xml.Serialization;
 using Autodesk.Revit.DB;
