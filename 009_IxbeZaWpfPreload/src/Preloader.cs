@@ -1,4 +1,5 @@
 using IxbeZa.HelpWindow.ToolTipModlessWindow;
+using IxbeZa.TreeListViewControl.TreeListViewCustom;
 using Ac.WpfControls;
 using Microsoft.Xaml.Behaviors.Media;
 

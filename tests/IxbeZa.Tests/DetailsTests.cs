@@ -148,7 +148,7 @@ public class DetailsTests
     }
 
     [Fact]
-    public void SelectAndInsertHandler_PlacesADetailOnThePickedHost_NothingOnARefusedPick()
+    public void SelectAndInsertHandler_PlacesADetailOnThePickedHost_NothingOnARefusedPickOrWithoutAType()
     {
         var doc = new Document();
         var uiDoc = new UIDocument(doc);
@@ -164,6 +164,11 @@ public class DetailsTests
         Assert.Empty(new FilteredElementCollector(doc).OfClass(typeof(FamilyInstance)));
 
         uiDoc.Selection.SetPick(wall, new XYZ(1, 0, 2));
+        var untyped = new DetailsOnVerticalFace(uiDoc, null);
+        new AdditionalDetailsServiceSelectAndInsertEventHandler(untyped).Execute(new UIApplication());
+        Assert.Empty(untyped.InsertedDetails.Items);
+        Assert.Empty(new FilteredElementCollector(doc).OfClass(typeof(FamilyInstance)));
+
         handler.Execute(new UIApplication());
 
         var inserted = Assert.Single(form.InsertedDetails.Items);

@@ -22,6 +22,8 @@ public class DimensioningTests
 
         Assert.True(comparer.Equals(line, reversed));
         Assert.Equal(comparer.GetHashCode(line), comparer.GetHashCode(reversed));
+        Assert.Equal(comparer.GetHashCode(Line.CreateBound(XYZ.Zero, new XYZ(0, 0, 1))),
+            comparer.GetHashCode(Line.CreateBound(new XYZ(0, 0, 1), XYZ.Zero)));
         Assert.False(comparer.Equals(line, perpendicular));
     }
 

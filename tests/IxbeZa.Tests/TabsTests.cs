@@ -1,5 +1,8 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
+using System.Resources;
 using System.Threading;
 using IxbeZa.CommonControls.UI.TreeConfiguration.Classes;
 using IxbeZa.Revit.FramingExtensions4D.Classes.Utils;
@@ -32,6 +35,25 @@ public class TabsTests
     }
 
     [Fact]
+    public void TreeConfigWindowHelper_EveryDictionaryItLoadsIsCompiledAtThePathItNames()
+    {
+        var assembly = typeof(TreeConfigWindowHelper).Assembly;
+        using var reader = new ResourceReader(assembly.GetManifestResourceStream(assembly.GetName().Name + ".g.resources"));
+        var compiled = reader.Cast<DictionaryEntry>().Select(entry => (string)entry.Key).ToList();
+
+        Assert.All(new[]
+        {
+            "forms/dictionaries/combobox", "forms/dictionaries/headertemplates", "forms/smartassemblies/templates",
+            "forms/smartassemblies/configtemplates", "forms/partconfiguration/view/tabtemplates",
+            "classes/joins/customframingjoins/viewmodel/customjoinvmtabtemplates",
+            "classes/roof/hipvalley/hipvalleyconfigvmtabtemplates",
+            "forms/framingdimensioning/ui/resources/templateresources/tabtemplates", "classes/cnc/markingconfig/templates",
+            "classes/mark/numberingsetup/view/numberingsetuptabtemplates",
+            "trussrt/trussmembermark/view/trussmembermarktabtemplates",
+        }, path => Assert.Contains(path + ".baml", compiled));
+    }
+
+    [Fact]
     public void PictureTab_HoveringAGroupShowsItsPictures_LeavingRestoresTheDefaults()
     {
         var tab = new CncNailingTab();
@@ -49,7 +71,7 @@ public class TabsTests
     [InlineData(HostType.Wall, false, @"Images\", @"Images\")]
     [InlineData(HostType.Wall, true, @"Images\", @"ImagesM\")]
     [InlineData(HostType.Floor, false, @"Images\", @"ImagesFloorWood\")]
-    [InlineData(HostType.Roof, true, @"Images\", @"ImagesFloorMetal\")]
+    [InlineData(HostType.Floor, true, @"Images\", @"ImagesFloorMetal\")]
     [InlineData(HostType.Wall, false, @"NonSheathingParts\Images\", @"NonSheathingParts\Images\")]
     [InlineData(HostType.Wall, true, @"NonSheathingParts\Images\", @"NonSheathingParts\ImagesM\")]
     [InlineData(HostType.Floor, false, @"NonSheathingParts\Images\", @"NonSheathingParts\ImagesFloorWood\")]
@@ -86,6 +108,9 @@ public class TabsTests
 
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
             Assert.Equal(folder + "PointEndFacesTree_Tab1_2D_X_de.png", new PointEndFacesTab(null, null, null, null).TabInnerImage);
+
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            Assert.Equal(folder + "PointEndFacesTree_Tab1_2D_X.png", new PointEndFacesTab(null, null, null, null).TabInnerImage);
         }
         finally
         {
@@ -126,5 +151,7 @@ public class TabsTests
         Assert.Equal("Default", localizedEnum.GetMultilanguageString(Sample.KeyedMissing));
         Assert.Equal("Fixed text", localizedEnum.GetMultilanguageString(Sample.Described));
         Assert.Equal("", localizedEnum.GetMultilanguageString(Sample.Plain));
+        Assert.Equal([Sample.Keyed, Sample.KeyedMissing, Sample.Described, Sample.Plain],
+            ((List<KeyValuePair<object, string>>)localizedEnum.ProvideValue(null)).Select(item => (Sample)item.Key));
     }
 }

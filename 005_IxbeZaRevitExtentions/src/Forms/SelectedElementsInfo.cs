@@ -1,4 +1,5 @@
 using IxbeZa.ElementExtentions;
+using IxbeZa.Repository;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 

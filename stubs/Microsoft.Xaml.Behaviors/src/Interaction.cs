@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Markup;
 
 [assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors")]
-[assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors.Media")]
 
 namespace Microsoft.Xaml.Behaviors;
 
@@ -14,13 +13,13 @@ public static class Interaction
         "ShadowTriggers", typeof(TriggerCollection), typeof(Interaction));
 
     /// <summary>
-    /// The element's triggers, created on first use; each trigger added is attached to the element.
+    /// The element's triggers, created on first use.
     /// </summary>
     public static TriggerCollection GetTriggers(DependencyObject obj)
     {
         if (obj.GetValue(TriggersProperty) is not TriggerCollection triggers)
         {
-            triggers = new TriggerCollection(obj);
+            triggers = new TriggerCollection();
             obj.SetValue(TriggersProperty, triggers);
         }
         return triggers;

@@ -31,8 +31,7 @@ namespace IxbeZa.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality
                 y = -y;
                 z = -z;
             }
-            // Adding zero turns -0.0 into 0.0, which would hash differently.
-            return (x + 0.0, y + 0.0, z + 0.0).GetHashCode();
+            return (x, y, z).GetHashCode();
         }
     }
 }

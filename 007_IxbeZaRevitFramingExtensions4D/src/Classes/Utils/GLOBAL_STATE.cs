@@ -9,8 +9,7 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.Utils
         public enum FrameHostType
         {
             Wall,
-            Floor,
-            Roof
+            Floor
         }
 
         public static FrameHostType FRAME_HOST_TYPE = FrameHostType.Wall;

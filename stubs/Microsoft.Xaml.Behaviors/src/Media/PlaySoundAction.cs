@@ -1,20 +1,7 @@
 // Stand-in for Microsoft.Xaml.Behaviors.Wpf (Microsoft.Xaml.Behaviors.Media.PlaySoundAction): an
-// action that plays the sound at Source.
-using System;
-using System.Windows.Media;
-
+// action that plays a sound.
 namespace Microsoft.Xaml.Behaviors.Media;
 
-public class PlaySoundAction : TriggerAction
+public class PlaySoundAction
 {
-    public Uri Source { get; set; }
-
-    protected internal override void Invoke(object parameter)
-    {
-        if (Source == null)
-            return;
-        var player = new MediaPlayer();
-        player.Open(Source);
-        player.Play();
-    }
 }

@@ -27,10 +27,12 @@ public class Document
 
     /// <summary>
     /// Adds to the document an instance of the symbol, of the symbol's category, placed at the
-    /// location on the host.
+    /// location on the host. Like Revit, refuses a null symbol before it adds anything.
     /// </summary>
     public FamilyInstance NewFamilyInstance(XYZ location, FamilySymbol symbol, Element host, StructuralType structuralType)
     {
+        if (symbol == null)
+            throw new ArgumentNullException(nameof(symbol));
         return new FamilyInstance(_document, host)
         {
             Symbol = symbol,

@@ -5,7 +5,6 @@ namespace Autodesk.Revit.DB;
 public enum BuiltInCategory
 {
     OST_Walls = -2000011,
-    OST_Floors = -2000032,
     OST_StructuralFraming = -2001320,
     OST_DetailComponents = -2002000,
 }
@@ -18,6 +17,4 @@ public class Category
     }
 
     public BuiltInCategory BuiltInCategory { get; }
-
-    public ElementId Id => new((int)BuiltInCategory);
 }

@@ -3,8 +3,6 @@ namespace Autodesk.Revit.DB;
 
 public class ElementId
 {
-    public static readonly ElementId InvalidElementId = new(-1);
-
     public ElementId(int id)
     {
         IntegerValue = id;

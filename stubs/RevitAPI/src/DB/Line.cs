@@ -24,8 +24,6 @@ public class Line : Curve
         return new Line(start, end);
     }
 
-    public XYZ Origin => _start;
-
     public XYZ Direction => (_end - _start).Normalize();
 
     public override double Length => _start.DistanceTo(_end);

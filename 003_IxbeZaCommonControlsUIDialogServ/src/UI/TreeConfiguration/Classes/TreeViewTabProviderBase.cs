@@ -1,8 +1,7 @@
 namespace IxbeZa.CommonControls.UI.TreeConfiguration.Classes;
 
 /// <summary>
-/// A tab of the configuration tree. TAG tells the kind of tab apart (the window picks the tab's
-/// template by it); DisplayName is its caption.
+/// A tab of the configuration tree. TAG tells the kind of tab apart; DisplayName is its caption.
 /// </summary>
 public class TreeViewTabProviderBase {
     public string TAG { get; set; }

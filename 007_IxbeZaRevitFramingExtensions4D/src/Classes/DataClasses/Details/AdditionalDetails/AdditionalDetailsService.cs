@@ -1,3 +1,4 @@
+using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.UI.Selection;
 using IxbeZa.Revit.FramingExtensions4D.Forms.SmartDetails.SelectionFilters;
@@ -8,16 +9,21 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.DataClasses.Details.Additiona
     {
         /// <summary>
         /// Asks for a host that takes details, places one detail of the form's type on it where it
-        /// was picked, and records the detail with its host in the form. A cancelled pick throws
-        /// Revit's OperationCanceledException before anything is placed.
+        /// was picked, and records the detail with its host in the form, inside a transaction. A
+        /// cancelled pick throws Revit's OperationCanceledException before anything is placed.
         /// </summary>
         public static void SelectAndInsert(DetailsOnVerticalFace form)
         {
             var reference = form.UiDoc.Selection.PickObject(ObjectType.Element, new AvailableHostsFilter());
             var document = form.UiDoc.Document;
-            var host = document.GetElement(reference);
-            var detail = document.Create.NewFamilyInstance(reference.GlobalPoint, form.DetailType, host, StructuralType.NonStructural);
-            form.InsertedDetails.AddItem(host, detail);
+            using (var transaction = new Transaction(document, "Insert Smart Detail"))
+            {
+                transaction.Start();
+                var host = document.GetElement(reference);
+                var detail = document.Create.NewFamilyInstance(reference.GlobalPoint, form.DetailType, host, StructuralType.NonStructural);
+                form.InsertedDetails.AddItem(host, detail);
+                transaction.Commit();
+            }
         }
     }
 }

@@ -1,7 +1,7 @@
 using System.Windows.Controls;
 using Microsoft.Xaml.Behaviors;
 
-namespace IxbeZa.HelpWindow.ToolTipModlessWindow;
+namespace IxbeZa.TreeListViewControl.TreeListViewCustom;
 
 /// <summary>
 /// Pushes the TextBox's Text binding to its source on every change, not only when the box loses
