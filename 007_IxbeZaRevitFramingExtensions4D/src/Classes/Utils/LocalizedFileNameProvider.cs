@@ -6,9 +6,9 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.Utils
     public static class LocalizedFileNameProvider
     {
         /// <summary>
-        /// The file name itself when the UI language is English or the invariant culture. Otherwise the language's
-        /// two-letter code goes before the extension: "Tab_2D.png" becomes "Tab_2D_de.png" in
-        /// German.
+        /// The file name itself when the UI language is English or the invariant culture.
+        /// Otherwise the language's two-letter code goes before the extension: "Tab_2D.png" becomes
+        /// "Tab_2D_de.png" in German.
         /// </summary>
         public static string GetLocalizedFileName(string fileName)
         {
