@@ -56,9 +56,12 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.Framing.Nogging
                 }
 
             }
-            catch { }
-            // Empty when no main frame or vertical nogging settings are found, or when any step
-            // throws.
+            catch
+            {
+                // A failed step gives null, so that it is not taken for a frame with no lines.
+                return null;
+            }
+            // Empty when no main frame or vertical nogging settings are found.
             return mainLines;
         }
     }

@@ -17,13 +17,16 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.DataClasses.Details.Additiona
         }
         public void Execute(UIApplication app)
         {
-            // Any exception from the selection and insert step is discarded here, so nothing
-            // reaches the host.
+            // A cancelled pick ends the step quietly; any other failure is shown to the user.
             try
             {
                 AdditionalDetailsService.SelectAndInsert(_form);
             }
-            catch { }
+            catch (Autodesk.Revit.Exceptions.OperationCanceledException) { }
+            catch (System.Exception ex)
+            {
+                TaskDialog.Show("Error", ex.Message);
+            }
         }
         public string GetName()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -11,6 +12,9 @@ namespace Ac.Revit.Framing4D.UI.ViewModels;
 
 public class HostObjAttributesInfoExtended : HostObjAttributesInfoBase
 {
+    [DllImport("gdi32.dll")]
+    private static extern bool DeleteObject(IntPtr hObject);
+
     [XmlIgnore]
     public BitmapSource? PreviewImage { get; set; }
 
@@ -43,15 +47,18 @@ public class HostObjAttributesInfoExtended : HostObjAttributesInfoBase
         CurtainWallCenterlineIsInCoreLayer = curtainWallCenterlineIsInCoreLayer;
         FrameHostType = frameHostType;
         // Revit renders a 256×256 preview, which is then scaled to a 32×32 bitmap source. Types
-        // with no preview leave PreviewImage null.
-        var image = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
+        // with no preview leave PreviewImage null. The bitmap and its native handle are released
+        // once the bitmap source is made.
+        using var image = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
         if (image != null)
         {
+            var hBitmap = image.GetHbitmap();
             PreviewImage = WpfConvert.CreateBitmapSourceFromHBitmap(
-                image.GetHbitmap(),
+                hBitmap,
                 IntPtr.Zero,
                 Int32Rect.Empty,
                 BitmapSizeOptions.FromWidthAndHeight(32, 32));
+            DeleteObject(hBitmap);
         }
     }
 }
