@@ -4,7 +4,7 @@ namespace IxbeZa.ElementExtentions.StorageClasses.CNC.DataClasses
 {
     /// <summary>
     /// Holds one machining command's settings. Every value can be set at creation or replaced later
-    /// through its property.
+    /// through its property, which tells bound views of the change.
     /// </summary>
     public class CncCommandInfo : INotifyPropertyChanged
     {
@@ -44,6 +44,7 @@ namespace IxbeZa.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 command = value;
+                OnPropertyChanged(nameof(Command));
             }
         }
 
@@ -56,6 +57,7 @@ namespace IxbeZa.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandCode = value;
+                OnPropertyChanged(nameof(CommandCode));
             }
         }
 
@@ -71,6 +73,7 @@ namespace IxbeZa.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 dimensionFromStartEnd = value;
+                OnPropertyChanged(nameof(DimensionFromStartEnd));
             }
         }
 
@@ -83,6 +86,7 @@ namespace IxbeZa.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandTolerance = value;
+                OnPropertyChanged(nameof(CommandTolerance));
             }
         }
 
@@ -95,9 +99,15 @@ namespace IxbeZa.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 commandLength = value;
+                OnPropertyChanged(nameof(CommandLength));
             }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(string name)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
     }
 }
