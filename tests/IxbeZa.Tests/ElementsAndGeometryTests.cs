@@ -9,7 +9,7 @@ using Xunit;
 
 namespace IxbeZa.Tests;
 
-public class FirstPartsTests
+public class ElementsAndGeometryTests
 {
     private class Beam(Document document) : Element(document);
 
