@@ -15,9 +15,6 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Vie
         /// Создает VM-блок горизонтальных усилений стандартный
         /// </summary>
         public static NoggingBlockVm CreateStandard(AdditionalElementCreateData settings, TotalFrame frame, TypesFilter typesFilter, bool extendEndsEnabled, Document doc, FormShowReason formShowReason, IEventAggregator eventAggregator) {
-            // Always false in this factory, so the block is never built as an edge block.
-            var isKingWithPadding = false;
-            
             // The form show reason is set at construction so the VM has it before the block wraps
             // it.
             var noggingVm = new HorAdditionalElementVM(settings, typesFilter,
@@ -25,24 +22,14 @@ namespace IxbeZa.Revit.FramingExtensions4D.Classes.DataClasses.DefaultConfig.Vie
                 frame.GetConfigurationType(), frame) {
                 showReason = formShowReason
             };
-            var config = settings.NoggingSettings.Block;
-            var extendEnds = extendEndsEnabled;
-            var studType = StudType.NoggingOnStuds;
-            // Read again from the frame after being passed to the nogging VM, so both objects get
-            // the same configuration type.
-            var configType = frame.GetConfigurationType();
-            var isEdge = isKingWithPadding;
-            var curTypesFilter = typesFilter;
-            var document = doc;
-            var pathologyMarkTypeable = TypeOfNogging.HorizontalCustom;
-            var noggingVm1 = noggingVm;
             // The block is built with null for its first two arguments and the two after the
             // element-belongs value, and with no padding; only the nogging VM carries the frame
-            // and type filter here.
-            var noggingVal = new NoggingBlockVm(null, null, config, extendEnds, studType, configType,
-                isEdge, curTypesFilter, document, pathologyMarkTypeable, eventAggregator,
-                KingSimpleAndCustomVm.GetNonExistingElementBelongs(), null, noggingVm1, null);
-            return noggingVal;
+            // and type filter here. The configuration type is read again from the frame, so both
+            // objects get the same one, and the block is never built as an edge block.
+            return new NoggingBlockVm(null, null, settings.NoggingSettings.Block, extendEndsEnabled,
+                StudType.NoggingOnStuds, frame.GetConfigurationType(), false, typesFilter, doc,
+                TypeOfNogging.HorizontalCustom, eventAggregator,
+                KingSimpleAndCustomVm.GetNonExistingElementBelongs(), null, noggingVm, null);
         }
     }
 }
