@@ -89,7 +89,7 @@ namespace IxbeZa.Revit.FramingExtensions4D.Forms.SmartAssemblies
             {
                 // A null result from the picker is treated as no selection and leaves FullPath
                 // unchanged.
-                var finalPath = xxUtils.BrowseForFile(FullPath);
+                var finalPath = FileDialogUtils.BrowseForFile(FullPath);
                 if (finalPath != null)
                 {
                     // With a validator set, a rejected path is silently dropped; with none, any

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace IxbeZa.Common;
 
-public static class xxUtils
+public static class FileDialogUtils
 {
     /// <summary>
     /// Lets the user pick a file in a dialog that opens on the current path (its folder, with its
